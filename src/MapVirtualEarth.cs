@@ -17,15 +17,17 @@ namespace MapLook2007
         public override void SetLocationByDescription(string location)
         {
             this.location = location;
+            init = false;
             Navigate("http://maps.live.com");
             // The search itself happens in the handler, once the page has loaded.
+            DocumentCompleted -= new WebBrowserDocumentCompletedEventHandler(Web_DocumentCompleted);
             DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(Web_DocumentCompleted);
         }
 
         private void Web_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)
         {
-            // DocumentCompleted can fire for each frame and each later page; init is never reset,
-            // so the search is typed and submitted only once per panel.
+            // DocumentCompleted can fire for each frame and each later page; init is reset only by
+            // SetLocationByDescription, so the search is typed and submitted once per location.
             if (!init)
             {
                 IHTMLInputElement input = (IHTMLInputElement)Document.Body.GetElementsByTagName("input")["header_taskBar_placessearch"].DomElement;
