@@ -4,7 +4,7 @@ using mshtml;
 
 namespace MapLook2007
 {
-    public class MapGoogle : MapLook2007.MapService
+    public class MapGoogle : MapService
     {
         private string location;
         private bool init;

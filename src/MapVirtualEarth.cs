@@ -5,7 +5,7 @@ using System.Threading;
 
 namespace MapLook2007
 {
-    public class MapVirtualEarth : MapLook2007.MapService
+    public class MapVirtualEarth : MapService
     {
         private string location;
         private bool init;
